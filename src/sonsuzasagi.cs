@@ -57,9 +57,8 @@ public class sonsuzasagi : MonoBehaviour {
 			}
 			// Moving one unit per slice keeps rows contiguous; nothing tracks which cells already
 			// exist, so slices may overlap earlier ones if the player moves sideways.
-			float ak2 = (transform.position.z - 1);
 			Vector3 v = transform.position;
-			v.z = ak2;
+			v.z -= 1;
 			transform.position = v;
 		}
 	}
@@ -100,9 +99,8 @@ public class sonsuzasagi : MonoBehaviour {
 					}
 				}
 			}
-			float ak2 = (transform.position.z - 1);
 			Vector3 v = transform.position;
-			v.z = ak2;
+			v.z -= 1;
 			transform.position = v;
 		}
 	}

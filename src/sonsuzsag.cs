@@ -55,9 +55,8 @@ public class sonsuzsag : MonoBehaviour {
 			}
 			// Advance by exactly one unit so consecutive slices touch; no record of placed blocks
 			// is kept, so overlapping cells can be spawned again.
-			float o2 = (transform.position.x + 1);
 			Vector3 v = transform.position;
-			v.x = o2;
+			v.x += 1;
 			transform.position = v;
 		}
 	}
@@ -98,9 +97,8 @@ public class sonsuzsag : MonoBehaviour {
 					}
 				}
 			}
-			float o2 = (transform.position.x + 1);
 			Vector3 v = transform.position;
-			v.x = o2;
+			v.x += 1;
 			transform.position = v;
 		}
 	}

@@ -55,9 +55,8 @@ public class sonsuzsol : MonoBehaviour {
 			}
 			// Step one unit toward -x so consecutive slices touch; placed blocks are not tracked,
 			// so overlapping cells can be spawned again.
-			float o2 = (transform.position.x - 1);
 			Vector3 v = transform.position;
-			v.x = o2;
+			v.x -= 1;
 			transform.position = v;
 		}
 	}
@@ -98,9 +97,8 @@ public class sonsuzsol : MonoBehaviour {
 					}
 				}
 			}
-			float o2 = (transform.position.x - 1);
 			Vector3 v = transform.position;
-			v.x = o2;
+			v.x -= 1;
 			transform.position = v;
 		}
 	}

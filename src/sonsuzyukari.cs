@@ -55,9 +55,8 @@ public class sonsuzyukari : MonoBehaviour {
 			}
 			// Step one unit toward +z so consecutive slices touch; placed blocks are not tracked,
 			// so overlapping cells can be spawned again.
-			float ak2 = (transform.position.z + 1);
 			Vector3 v = transform.position;
-			v.z = ak2;
+			v.z += 1;
 			transform.position = v;
 		}
 	}
@@ -98,9 +97,8 @@ public class sonsuzyukari : MonoBehaviour {
 					}
 				}
 			}
-			float ak2 = (transform.position.z + 1);
 			Vector3 v = transform.position;
-			v.z = ak2;
+			v.z += 1;
 			transform.position = v;
 		}
 	}
