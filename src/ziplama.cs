@@ -17,28 +17,22 @@ public class ziplama : MonoBehaviour
 
     public virtual void Update()
     {
-        int newX;
         Vector3 positionX;
-        int newY;
         Vector3 positionY;
-        int newZ;
         Vector3 positionZ;
 
 		// Respawn triggers once y reaches -9 or below, not only under it. The ball is then moved
 		// to (30, 2, 30), one axis at a time.
 		if(!(this.transform.position.y > -9))
 		{
-			newX = 30;
 			positionX = this.transform.position;
-			positionX.x = newX;
+			positionX.x = 30;
 			this.transform.position = positionX;
-			newY = 2;
 			positionY = this.transform.position;
-			positionY.y = newY;
+			positionY.y = 2;
 			this.transform.position = positionY;
-			newZ = 30;
 			positionZ = this.transform.position;
-		    positionZ.z = newZ;
+		    positionZ.z = 30;
 			this.transform.position = positionZ;
         }
     }
