@@ -24,7 +24,7 @@ public class sonsuzasagi : MonoBehaviour {
 				for (int j = 0; (j < 1); j++) {
 					for (int j2 = 0; (j2 < 1); j2++) {
 						GameObject x = cimen;
-						Object.Instantiate (x, new Vector3 (i, (float)(-j), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (i, -j, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -33,7 +33,7 @@ public class sonsuzasagi : MonoBehaviour {
 					for (int l = 0; (l < 1); l++) {
 						GameObject x = toprak;
 						// Soil fills y -1 and -2 under the grass at y 0.
-						Object.Instantiate (x, new Vector3 (k, (float)((-k2 - 1)), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (k, -k2 - 1, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -42,7 +42,7 @@ public class sonsuzasagi : MonoBehaviour {
 					for (int al = 0; (al < 1); al++) {
 						GameObject x = tas;
 						// Stone fills y -3 through -8, six layers.
-						Object.Instantiate (x, new Vector3 (ak, (float)((-l - 3)), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (ak, -l - 3, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -51,7 +51,7 @@ public class sonsuzasagi : MonoBehaviour {
 					for (int m2 = 0; (m2 < 1); m2++) {
 						GameObject x = kirilmaz;
 						// Bedrock sits at y -9, the bottom of each column.
-						Object.Instantiate (x, new Vector3 (m, (float)((-n - 9)), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (m, -n - 9, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -71,7 +71,7 @@ public class sonsuzasagi : MonoBehaviour {
 				for (int j = 0; (j < 1); j++) {
 					for (int j2 = 0; (j2 < 1); j2++) {
 						GameObject x = cimen;
-						Object.Instantiate (x, new Vector3 (i, (float)(-j), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (i, -j, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -79,7 +79,7 @@ public class sonsuzasagi : MonoBehaviour {
 				for (int k2 = 0; (k2 < 2); k2++) {
 					for (int l = 0; (l < 1); l++) {
 						GameObject x = toprak;
-						Object.Instantiate (x, new Vector3 (k, (float)((-k2 - 1)), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (k, -k2 - 1, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -87,7 +87,7 @@ public class sonsuzasagi : MonoBehaviour {
 				for (int l = 0; (l < 6); l++) {
 					for (int al = 0; (al < 1); al++) {
 						GameObject x = tas;
-						Object.Instantiate (x, new Vector3 (ak, (float)((-l - 3)), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (ak, -l - 3, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -95,7 +95,7 @@ public class sonsuzasagi : MonoBehaviour {
 				for (int n = 0; (n < 1); n++) {
 					for (int m2 = 0; (m2 < 1); m2++) {
 						GameObject x = kirilmaz;
-						Object.Instantiate (x, new Vector3 (m, (float)((-n - 9)), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (m, -n - 9, transform.position.z), Quaternion.identity);
 					}
 				}
 			}

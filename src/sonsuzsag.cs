@@ -23,7 +23,7 @@ public class sonsuzsag : MonoBehaviour {
 					// player.z 5.7 gives k from -17 through 28.
 					for (int k = (int)((player.transform.position.z - 23)); (k < (player.transform.position.z + 23)); k++) {
 						GameObject x = cimen;
-						Object.Instantiate (x, new Vector3 (transform.position.x, (float)(-j), (float)k), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (transform.position.x, -j, k), Quaternion.identity);
 					}
 				}
 			}
@@ -33,7 +33,7 @@ public class sonsuzsag : MonoBehaviour {
 						GameObject x = toprak;
 						// Layers per cell: grass y 0, soil y -1 and -2, stone y -3 to -8, bedrock
 						// y -9.
-						Object.Instantiate (x, new Vector3 (transform.position.x, (float)((-m - 1)), (float)l2), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (transform.position.x, -m - 1, l2), Quaternion.identity);
 					}
 				}
 			}
@@ -41,7 +41,7 @@ public class sonsuzsag : MonoBehaviour {
 				for (int o = 0; (o < 6); o++) {
 					for (int m2 = (int)((player.transform.position.z - 23)); (m2 < (player.transform.position.z + 23)); m2++) {
 						GameObject x = tas;
-						Object.Instantiate (x, new Vector3 (transform.position.x, (float)((-o - 3)), (float)m2), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (transform.position.x, -o - 3, m2), Quaternion.identity);
 					}
 				}
 			}
@@ -49,7 +49,7 @@ public class sonsuzsag : MonoBehaviour {
 				for (int q = 0; (q < 1); q++) {
 					for (int n2 = (int)((player.transform.position.z - 23)); (n2 < (player.transform.position.z + 23)); n2++) {
 						GameObject x = kirilmaz;
-						Object.Instantiate (x, new Vector3 (transform.position.x, (float)((-q - 9)), (float)n2), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (transform.position.x, -q - 9, n2), Quaternion.identity);
 					}
 				}
 			}
@@ -69,7 +69,7 @@ public class sonsuzsag : MonoBehaviour {
 				for (int j = 0; (j < 1); j++) {
 					for (int k = (int)((player.transform.position.z - 23)); (k < (player.transform.position.z + 23)); k++) {
 						GameObject x = cimen;
-						Object.Instantiate (x, new Vector3 (transform.position.x, (float)(-j), (float)k), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (transform.position.x, -j, k), Quaternion.identity);
 					}
 				}
 			}
@@ -77,7 +77,7 @@ public class sonsuzsag : MonoBehaviour {
 				for (int m = 0; (m < 2); m++) {
 					for (int l2 = (int)((player.transform.position.z - 23)); (l2 < (player.transform.position.z + 23)); l2++) {
 						GameObject x = toprak;
-						Object.Instantiate (x, new Vector3 (transform.position.x, (float)((-m - 1)), (float)l2), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (transform.position.x, -m - 1, l2), Quaternion.identity);
 					}
 				}
 			}
@@ -85,7 +85,7 @@ public class sonsuzsag : MonoBehaviour {
 				for (int o = 0; (o < 6); o++) {
 					for (int m2 = (int)((player.transform.position.z - 23)); (m2 < (player.transform.position.z + 23)); m2++) {
 						GameObject x = tas;
-						Object.Instantiate (x, new Vector3 (transform.position.x, (float)((-o - 3)), (float)m2), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (transform.position.x, -o - 3, m2), Quaternion.identity);
 					}
 				}
 			}
@@ -93,7 +93,7 @@ public class sonsuzsag : MonoBehaviour {
 				for (int q = 0; (q < 1); q++) {
 					for (int n2 = (int)((player.transform.position.z - 23)); (n2 < (player.transform.position.z + 23)); n2++) {
 						GameObject x = kirilmaz;
-						Object.Instantiate (x, new Vector3 (transform.position.x, (float)((-q - 9)), (float)n2), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (transform.position.x, -q - 9, n2), Quaternion.identity);
 					}
 				}
 			}

@@ -23,7 +23,7 @@ public class sonsuzyukari : MonoBehaviour {
 				for (int j = 0; (j < 1); j++) {
 					for (int j2 = 0; (j2 < 1); j2++) {
 						GameObject x = cimen;
-						Object.Instantiate (x, new Vector3 (i, (float)(-j), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (i, -j, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -33,7 +33,7 @@ public class sonsuzyukari : MonoBehaviour {
 						GameObject x = toprak;
 						// Layers per cell: grass y 0, soil y -1 and -2, stone y -3 to -8, bedrock
 						// y -9.
-						Object.Instantiate (x, new Vector3 (k, (float)((-k2 - 1)), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (k, -k2 - 1, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -41,7 +41,7 @@ public class sonsuzyukari : MonoBehaviour {
 				for (int l = 0; (l < 6); l++) {
 					for (int al = 0; (al < 1); al++) {
 						GameObject x = tas;
-						Object.Instantiate (x, new Vector3 (ak, (float)((-l - 3)), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (ak, -l - 3, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -49,7 +49,7 @@ public class sonsuzyukari : MonoBehaviour {
 				for (int n = 0; (n < 1); n++) {
 					for (int m2 = 0; (m2 < 1); m2++) {
 						GameObject x = kirilmaz;
-						Object.Instantiate (x, new Vector3 (m, (float)((-n - 9)), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (m, -n - 9, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -69,7 +69,7 @@ public class sonsuzyukari : MonoBehaviour {
 				for (int j = 0; (j < 1); j++) {
 					for (int j2 = 0; (j2 < 1); j2++) {
 						GameObject x = cimen;
-						Object.Instantiate (x, new Vector3 (i, (float)(-j), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (i, -j, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -77,7 +77,7 @@ public class sonsuzyukari : MonoBehaviour {
 				for (int k2 = 0; (k2 < 2); k2++) {
 					for (int l = 0; (l < 1); l++) {
 						GameObject x = toprak;
-						Object.Instantiate (x, new Vector3 (k, (float)((-k2 - 1)), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (k, -k2 - 1, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -85,7 +85,7 @@ public class sonsuzyukari : MonoBehaviour {
 				for (int l = 0; (l < 6); l++) {
 					for (int al = 0; (al < 1); al++) {
 						GameObject x = tas;
-						Object.Instantiate (x, new Vector3 (ak, (float)((-l - 3)), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (ak, -l - 3, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
@@ -93,7 +93,7 @@ public class sonsuzyukari : MonoBehaviour {
 				for (int n = 0; (n < 1); n++) {
 					for (int m2 = 0; (m2 < 1); m2++) {
 						GameObject x = kirilmaz;
-						Object.Instantiate (x, new Vector3 (m, (float)((-n - 9)), transform.position.z), Quaternion.identity);
+						Object.Instantiate (x, new Vector3 (m, -n - 9, transform.position.z), Quaternion.identity);
 					}
 				}
 			}
