@@ -19,7 +19,7 @@ public class sonsuzasagi : MonoBehaviour {
 	public void Update () {
 		if (!(((player.transform.position.z - transform.position.z) > 23))) {
 			// Slice spans x from player.x-23 up to player.x+23 exclusive, 46 columns; e.g.
-			// player.x 10.4 gives i from -12 through 32.
+			// player.x 10.4 gives i from -12 through 33.
 			for (int i = (int)((player.transform.position.x - 23)); (i < (player.transform.position.x + 23)); i++) {
 				for (int j = 0; (j < 1); j++) {
 					for (int j2 = 0; (j2 < 1); j2++) {
